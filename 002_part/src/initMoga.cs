@@ -4,6 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class initMoga : MonoBehaviour{
 
+	public GameObject mogaCtrl;
+
 	public initMoga () {}
 	
 	/// <summary>
