@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 
-namespace UnityScript.Lang {}
-
 namespace UnityEngine {
 	public enum Color { white, red, green }
 	public class Material { public Color color; }
