@@ -13,14 +13,11 @@ public partial class initMoga : MonoBehaviour{
 	/// Awake calls never create a duplicate.
 	/// </summary>
 	public virtual void Awake () {
-		GameObject MogaObj = null;
-
 		// Moga在下ライプラリを持つことによって２回目のAwake処理が起こるので
 		// MogaObjがNULLでないということは,すでに初期化されてるということを示す
-		MogaObj = GameObject.FindWithTag("Moga");
+		GameObject MogaObj = GameObject.FindWithTag("Moga");
 		if( MogaObj == null )
 			UnityEngine.Object.Instantiate( mogaCtrl );
-		return;
 	}
 
 	public virtual void Main () {}
